@@ -12,7 +12,7 @@ public static class Program
 {
     public static int Main(string[] args)
     {
-        float x = 0, y = 0;
+        float x, y;
         if (args.Length != 2
             || !float.TryParse(args[0], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
             || !float.TryParse(args[1], NumberStyles.Float, CultureInfo.InvariantCulture, out y))
@@ -21,6 +21,7 @@ public static class Program
             return 2;
         }
 
+        var point = new Vector2(x, y);
         var found = false;
         // Every area is a static Polygon property of one of the nested classes.
         foreach (var area in typeof(SummonersRift).GetNestedTypes())
@@ -28,7 +29,7 @@ public static class Program
             foreach (var property in area.GetProperties(BindingFlags.Public | BindingFlags.Static))
             {
                 if (property.PropertyType == typeof(Geometry.Polygon)
-                    && ((Geometry.Polygon)property.GetValue(null)).IsInside(new Vector2(x, y)))
+                    && ((Geometry.Polygon)property.GetValue(null)).IsInside(point))
                 {
                     Console.WriteLine(area.Name + "." + property.Name);
                     found = true;
