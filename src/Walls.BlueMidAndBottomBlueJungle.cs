@@ -6,7 +6,6 @@
  * Every outline uses only horizontal and vertical edges, with x and y changing in turn from one
  * point to the next. All five run counterclockwise when y grows upward.
  */
-using LeagueSharp.Common;
 using SharpDX;
 
 // ReSharper disable CheckNamespace

@@ -9,7 +9,6 @@
 #region
 
 using SharpDX;
-using Color = System.Drawing.Color;
 
 #endregion
 
