@@ -33,164 +33,161 @@ namespace LeagueSharp.Common
                 // outline spans x 4850 to 6606 and y 7233 to 8537.
                 get
                 {
-                    // The local shares the property's name. Inside the getter the simple name
-                    // binds to the local variable, so each Add below goes to this new polygon and
-                    // does not read the property again.
-                    var BlueMid_Wall_1 = new Geometry.Polygon();
+                    var polygon = new Geometry.Polygon();
                     // Starts near the lower right. (6506, 7283) to (6606, 7283) is a 100-unit edge
                     // along x, and the next point climbs 300 along y to (6606, 7583), the largest
                     // x in this outline. All values are whole numbers, which Vector2 floats hold
                     // exactly.
-                    BlueMid_Wall_1.Add(new Vector2(6506, 7283));
-                    BlueMid_Wall_1.Add(new Vector2(6606, 7283));
-                    BlueMid_Wall_1.Add(new Vector2(6606, 7583));
-                    BlueMid_Wall_1.Add(new Vector2(6556, 7583));
-                    BlueMid_Wall_1.Add(new Vector2(6556, 7633));
-                    BlueMid_Wall_1.Add(new Vector2(6506, 7633));
+                    polygon.Add(new Vector2(6506, 7283));
+                    polygon.Add(new Vector2(6606, 7283));
+                    polygon.Add(new Vector2(6606, 7583));
+                    polygon.Add(new Vector2(6556, 7583));
+                    polygon.Add(new Vector2(6556, 7633));
+                    polygon.Add(new Vector2(6506, 7633));
                     // The right side climbs and moves left in steps of about 50, with 1-unit jogs
                     // such as 6506 to 6505 at y 7713. These jogs keep every edge axis-aligned.
                     // Dropping one would leave a diagonal edge from (6506, 7713) to (6505, 7733).
-                    BlueMid_Wall_1.Add(new Vector2(6506, 7713));
-                    BlueMid_Wall_1.Add(new Vector2(6505, 7713));
-                    BlueMid_Wall_1.Add(new Vector2(6505, 7733));
-                    BlueMid_Wall_1.Add(new Vector2(6455, 7733));
-                    BlueMid_Wall_1.Add(new Vector2(6455, 7833));
-                    BlueMid_Wall_1.Add(new Vector2(6405, 7833));
-                    BlueMid_Wall_1.Add(new Vector2(6405, 7928));
-                    BlueMid_Wall_1.Add(new Vector2(6404, 7928));
-                    BlueMid_Wall_1.Add(new Vector2(6404, 7932));
-                    BlueMid_Wall_1.Add(new Vector2(6357, 7932));
-                    BlueMid_Wall_1.Add(new Vector2(6357, 8033));
-                    BlueMid_Wall_1.Add(new Vector2(6310, 8033));
-                    BlueMid_Wall_1.Add(new Vector2(6310, 8037));
-                    BlueMid_Wall_1.Add(new Vector2(6257, 8037));
-                    BlueMid_Wall_1.Add(new Vector2(6257, 8083));
-                    BlueMid_Wall_1.Add(new Vector2(6255, 8083));
-                    BlueMid_Wall_1.Add(new Vector2(6255, 8087));
+                    polygon.Add(new Vector2(6506, 7713));
+                    polygon.Add(new Vector2(6505, 7713));
+                    polygon.Add(new Vector2(6505, 7733));
+                    polygon.Add(new Vector2(6455, 7733));
+                    polygon.Add(new Vector2(6455, 7833));
+                    polygon.Add(new Vector2(6405, 7833));
+                    polygon.Add(new Vector2(6405, 7928));
+                    polygon.Add(new Vector2(6404, 7928));
+                    polygon.Add(new Vector2(6404, 7932));
+                    polygon.Add(new Vector2(6357, 7932));
+                    polygon.Add(new Vector2(6357, 8033));
+                    polygon.Add(new Vector2(6310, 8033));
+                    polygon.Add(new Vector2(6310, 8037));
+                    polygon.Add(new Vector2(6257, 8037));
+                    polygon.Add(new Vector2(6257, 8083));
+                    polygon.Add(new Vector2(6255, 8083));
+                    polygon.Add(new Vector2(6255, 8087));
                     // Some steps move 98 or 100 in x for a 46 rise, so the upper edge slants
                     // shallower here than the 50-by-50 steps lower down.
-                    BlueMid_Wall_1.Add(new Vector2(6157, 8087));
-                    BlueMid_Wall_1.Add(new Vector2(6157, 8133));
-                    BlueMid_Wall_1.Add(new Vector2(6155, 8133));
-                    BlueMid_Wall_1.Add(new Vector2(6155, 8137));
-                    BlueMid_Wall_1.Add(new Vector2(6107, 8137));
-                    BlueMid_Wall_1.Add(new Vector2(6107, 8183));
-                    BlueMid_Wall_1.Add(new Vector2(6078, 8183));
-                    BlueMid_Wall_1.Add(new Vector2(6078, 8185));
-                    BlueMid_Wall_1.Add(new Vector2(6008, 8185));
-                    BlueMid_Wall_1.Add(new Vector2(6008, 8235));
-                    BlueMid_Wall_1.Add(new Vector2(5958, 8235));
-                    BlueMid_Wall_1.Add(new Vector2(5958, 8285));
-                    BlueMid_Wall_1.Add(new Vector2(5889, 8285));
-                    BlueMid_Wall_1.Add(new Vector2(5889, 8287));
-                    BlueMid_Wall_1.Add(new Vector2(5858, 8287));
-                    BlueMid_Wall_1.Add(new Vector2(5858, 8335));
-                    BlueMid_Wall_1.Add(new Vector2(5854, 8335));
-                    BlueMid_Wall_1.Add(new Vector2(5854, 8337));
-                    BlueMid_Wall_1.Add(new Vector2(5808, 8337));
-                    BlueMid_Wall_1.Add(new Vector2(5808, 8385));
-                    BlueMid_Wall_1.Add(new Vector2(5804, 8385));
-                    BlueMid_Wall_1.Add(new Vector2(5804, 8387));
-                    BlueMid_Wall_1.Add(new Vector2(5708, 8387));
-                    BlueMid_Wall_1.Add(new Vector2(5708, 8435));
-                    BlueMid_Wall_1.Add(new Vector2(5704, 8435));
-                    BlueMid_Wall_1.Add(new Vector2(5704, 8437));
-                    BlueMid_Wall_1.Add(new Vector2(5608, 8437));
-                    BlueMid_Wall_1.Add(new Vector2(5608, 8485));
-                    BlueMid_Wall_1.Add(new Vector2(5604, 8485));
-                    BlueMid_Wall_1.Add(new Vector2(5604, 8487));
-                    BlueMid_Wall_1.Add(new Vector2(5505, 8487));
-                    BlueMid_Wall_1.Add(new Vector2(5505, 8537));
+                    polygon.Add(new Vector2(6157, 8087));
+                    polygon.Add(new Vector2(6157, 8133));
+                    polygon.Add(new Vector2(6155, 8133));
+                    polygon.Add(new Vector2(6155, 8137));
+                    polygon.Add(new Vector2(6107, 8137));
+                    polygon.Add(new Vector2(6107, 8183));
+                    polygon.Add(new Vector2(6078, 8183));
+                    polygon.Add(new Vector2(6078, 8185));
+                    polygon.Add(new Vector2(6008, 8185));
+                    polygon.Add(new Vector2(6008, 8235));
+                    polygon.Add(new Vector2(5958, 8235));
+                    polygon.Add(new Vector2(5958, 8285));
+                    polygon.Add(new Vector2(5889, 8285));
+                    polygon.Add(new Vector2(5889, 8287));
+                    polygon.Add(new Vector2(5858, 8287));
+                    polygon.Add(new Vector2(5858, 8335));
+                    polygon.Add(new Vector2(5854, 8335));
+                    polygon.Add(new Vector2(5854, 8337));
+                    polygon.Add(new Vector2(5808, 8337));
+                    polygon.Add(new Vector2(5808, 8385));
+                    polygon.Add(new Vector2(5804, 8385));
+                    polygon.Add(new Vector2(5804, 8387));
+                    polygon.Add(new Vector2(5708, 8387));
+                    polygon.Add(new Vector2(5708, 8435));
+                    polygon.Add(new Vector2(5704, 8435));
+                    polygon.Add(new Vector2(5704, 8437));
+                    polygon.Add(new Vector2(5608, 8437));
+                    polygon.Add(new Vector2(5608, 8485));
+                    polygon.Add(new Vector2(5604, 8485));
+                    polygon.Add(new Vector2(5604, 8487));
+                    polygon.Add(new Vector2(5505, 8487));
+                    polygon.Add(new Vector2(5505, 8537));
                     // (5505, 8537) to (5300, 8537) is the top edge, 205 units long at the highest
                     // y. From here the outline steps down and left along its upper left side.
-                    BlueMid_Wall_1.Add(new Vector2(5300, 8537));
-                    BlueMid_Wall_1.Add(new Vector2(5300, 8533));
-                    BlueMid_Wall_1.Add(new Vector2(5299, 8533));
-                    BlueMid_Wall_1.Add(new Vector2(5299, 8487));
-                    BlueMid_Wall_1.Add(new Vector2(5150, 8487));
-                    BlueMid_Wall_1.Add(new Vector2(5150, 8483));
-                    BlueMid_Wall_1.Add(new Vector2(5149, 8483));
-                    BlueMid_Wall_1.Add(new Vector2(5149, 8437));
-                    BlueMid_Wall_1.Add(new Vector2(5050, 8437));
-                    BlueMid_Wall_1.Add(new Vector2(5050, 8433));
-                    BlueMid_Wall_1.Add(new Vector2(5049, 8433));
-                    BlueMid_Wall_1.Add(new Vector2(5049, 8387));
-                    BlueMid_Wall_1.Add(new Vector2(5000, 8387));
-                    BlueMid_Wall_1.Add(new Vector2(5000, 8383));
-                    BlueMid_Wall_1.Add(new Vector2(4999, 8383));
-                    BlueMid_Wall_1.Add(new Vector2(4999, 8337));
+                    polygon.Add(new Vector2(5300, 8537));
+                    polygon.Add(new Vector2(5300, 8533));
+                    polygon.Add(new Vector2(5299, 8533));
+                    polygon.Add(new Vector2(5299, 8487));
+                    polygon.Add(new Vector2(5150, 8487));
+                    polygon.Add(new Vector2(5150, 8483));
+                    polygon.Add(new Vector2(5149, 8483));
+                    polygon.Add(new Vector2(5149, 8437));
+                    polygon.Add(new Vector2(5050, 8437));
+                    polygon.Add(new Vector2(5050, 8433));
+                    polygon.Add(new Vector2(5049, 8433));
+                    polygon.Add(new Vector2(5049, 8387));
+                    polygon.Add(new Vector2(5000, 8387));
+                    polygon.Add(new Vector2(5000, 8383));
+                    polygon.Add(new Vector2(4999, 8383));
+                    polygon.Add(new Vector2(4999, 8337));
                     // The two-unit and one-unit moves here, (4960, 8337) to (4960, 8335) to (4950,
                     // 8335) to (4950, 8333) to (4949, 8333), trace a small notch before the next
                     // 48-unit drop.
-                    BlueMid_Wall_1.Add(new Vector2(4960, 8337));
-                    BlueMid_Wall_1.Add(new Vector2(4960, 8335));
-                    BlueMid_Wall_1.Add(new Vector2(4950, 8335));
-                    BlueMid_Wall_1.Add(new Vector2(4950, 8333));
-                    BlueMid_Wall_1.Add(new Vector2(4949, 8333));
-                    BlueMid_Wall_1.Add(new Vector2(4949, 8285));
-                    BlueMid_Wall_1.Add(new Vector2(4900, 8285));
-                    BlueMid_Wall_1.Add(new Vector2(4900, 8235));
-                    BlueMid_Wall_1.Add(new Vector2(4850, 8235));
+                    polygon.Add(new Vector2(4960, 8337));
+                    polygon.Add(new Vector2(4960, 8335));
+                    polygon.Add(new Vector2(4950, 8335));
+                    polygon.Add(new Vector2(4950, 8333));
+                    polygon.Add(new Vector2(4949, 8333));
+                    polygon.Add(new Vector2(4949, 8285));
+                    polygon.Add(new Vector2(4900, 8285));
+                    polygon.Add(new Vector2(4900, 8235));
+                    polygon.Add(new Vector2(4850, 8235));
                     // Leftmost edge: x stays at 4850 while y falls 200, from 8235 to 8035.
-                    BlueMid_Wall_1.Add(new Vector2(4850, 8035));
-                    BlueMid_Wall_1.Add(new Vector2(4900, 8035));
-                    BlueMid_Wall_1.Add(new Vector2(4900, 7985));
-                    BlueMid_Wall_1.Add(new Vector2(5019, 7985));
-                    BlueMid_Wall_1.Add(new Vector2(5019, 7984));
+                    polygon.Add(new Vector2(4850, 8035));
+                    polygon.Add(new Vector2(4900, 8035));
+                    polygon.Add(new Vector2(4900, 7985));
+                    polygon.Add(new Vector2(5019, 7985));
+                    polygon.Add(new Vector2(5019, 7984));
                     // The lower boundary runs back to the right and down toward the start. For
                     // example, (5019, 7984) to (5299, 7984) is a 280-unit run, followed by a 50
                     // drop to y 7934.
-                    BlueMid_Wall_1.Add(new Vector2(5299, 7984));
-                    BlueMid_Wall_1.Add(new Vector2(5299, 7934));
-                    BlueMid_Wall_1.Add(new Vector2(5464, 7934));
-                    BlueMid_Wall_1.Add(new Vector2(5464, 7933));
-                    BlueMid_Wall_1.Add(new Vector2(5499, 7933));
-                    BlueMid_Wall_1.Add(new Vector2(5499, 7883));
-                    BlueMid_Wall_1.Add(new Vector2(5649, 7883));
-                    BlueMid_Wall_1.Add(new Vector2(5649, 7833));
-                    BlueMid_Wall_1.Add(new Vector2(5749, 7833));
-                    BlueMid_Wall_1.Add(new Vector2(5749, 7823));
-                    BlueMid_Wall_1.Add(new Vector2(5751, 7823));
-                    BlueMid_Wall_1.Add(new Vector2(5751, 7784));
-                    BlueMid_Wall_1.Add(new Vector2(5800, 7784));
-                    BlueMid_Wall_1.Add(new Vector2(5800, 7737));
-                    BlueMid_Wall_1.Add(new Vector2(5801, 7737));
-                    BlueMid_Wall_1.Add(new Vector2(5801, 7734));
-                    BlueMid_Wall_1.Add(new Vector2(5850, 7734));
-                    BlueMid_Wall_1.Add(new Vector2(5850, 7687));
-                    BlueMid_Wall_1.Add(new Vector2(5851, 7687));
-                    BlueMid_Wall_1.Add(new Vector2(5851, 7684));
-                    BlueMid_Wall_1.Add(new Vector2(5950, 7684));
-                    BlueMid_Wall_1.Add(new Vector2(5950, 7642));
-                    BlueMid_Wall_1.Add(new Vector2(5951, 7642));
-                    BlueMid_Wall_1.Add(new Vector2(5951, 7634));
+                    polygon.Add(new Vector2(5299, 7984));
+                    polygon.Add(new Vector2(5299, 7934));
+                    polygon.Add(new Vector2(5464, 7934));
+                    polygon.Add(new Vector2(5464, 7933));
+                    polygon.Add(new Vector2(5499, 7933));
+                    polygon.Add(new Vector2(5499, 7883));
+                    polygon.Add(new Vector2(5649, 7883));
+                    polygon.Add(new Vector2(5649, 7833));
+                    polygon.Add(new Vector2(5749, 7833));
+                    polygon.Add(new Vector2(5749, 7823));
+                    polygon.Add(new Vector2(5751, 7823));
+                    polygon.Add(new Vector2(5751, 7784));
+                    polygon.Add(new Vector2(5800, 7784));
+                    polygon.Add(new Vector2(5800, 7737));
+                    polygon.Add(new Vector2(5801, 7737));
+                    polygon.Add(new Vector2(5801, 7734));
+                    polygon.Add(new Vector2(5850, 7734));
+                    polygon.Add(new Vector2(5850, 7687));
+                    polygon.Add(new Vector2(5851, 7687));
+                    polygon.Add(new Vector2(5851, 7684));
+                    polygon.Add(new Vector2(5950, 7684));
+                    polygon.Add(new Vector2(5950, 7642));
+                    polygon.Add(new Vector2(5951, 7642));
+                    polygon.Add(new Vector2(5951, 7634));
                     // Short moves of 19 and 30 along x at y 7634 and 7633 end the long rightward
                     // runs, and 50 to 100 steps take over again.
-                    BlueMid_Wall_1.Add(new Vector2(5970, 7634));
-                    BlueMid_Wall_1.Add(new Vector2(5970, 7633));
-                    BlueMid_Wall_1.Add(new Vector2(6000, 7633));
-                    BlueMid_Wall_1.Add(new Vector2(6000, 7533));
-                    BlueMid_Wall_1.Add(new Vector2(6050, 7533));
-                    BlueMid_Wall_1.Add(new Vector2(6050, 7483));
-                    BlueMid_Wall_1.Add(new Vector2(6100, 7483));
-                    BlueMid_Wall_1.Add(new Vector2(6100, 7433));
-                    BlueMid_Wall_1.Add(new Vector2(6150, 7433));
-                    BlueMid_Wall_1.Add(new Vector2(6150, 7388));
-                    BlueMid_Wall_1.Add(new Vector2(6152, 7388));
-                    BlueMid_Wall_1.Add(new Vector2(6152, 7336));
-                    BlueMid_Wall_1.Add(new Vector2(6184, 7336));
-                    BlueMid_Wall_1.Add(new Vector2(6184, 7333));
-                    BlueMid_Wall_1.Add(new Vector2(6199, 7333));
-                    BlueMid_Wall_1.Add(new Vector2(6199, 7283));
-                    BlueMid_Wall_1.Add(new Vector2(6249, 7283));
-                    BlueMid_Wall_1.Add(new Vector2(6249, 7233));
+                    polygon.Add(new Vector2(5970, 7634));
+                    polygon.Add(new Vector2(5970, 7633));
+                    polygon.Add(new Vector2(6000, 7633));
+                    polygon.Add(new Vector2(6000, 7533));
+                    polygon.Add(new Vector2(6050, 7533));
+                    polygon.Add(new Vector2(6050, 7483));
+                    polygon.Add(new Vector2(6100, 7483));
+                    polygon.Add(new Vector2(6100, 7433));
+                    polygon.Add(new Vector2(6150, 7433));
+                    polygon.Add(new Vector2(6150, 7388));
+                    polygon.Add(new Vector2(6152, 7388));
+                    polygon.Add(new Vector2(6152, 7336));
+                    polygon.Add(new Vector2(6184, 7336));
+                    polygon.Add(new Vector2(6184, 7333));
+                    polygon.Add(new Vector2(6199, 7333));
+                    polygon.Add(new Vector2(6199, 7283));
+                    polygon.Add(new Vector2(6249, 7283));
+                    polygon.Add(new Vector2(6249, 7233));
                     // The last point, (6506, 7233), lies 50 below the first point at the same x.
                     // Joining it back to the start therefore gives a vertical edge, which keeps
                     // the x and y alternation unbroken around the whole loop.
-                    BlueMid_Wall_1.Add(new Vector2(6506, 7233));
+                    polygon.Add(new Vector2(6506, 7233));
                     // Returns the instance built in this call. Nothing else holds a reference to
                     // it.
-                    return BlueMid_Wall_1;
+                    return polygon;
                 }
             }
 
@@ -204,102 +201,102 @@ namespace LeagueSharp.Common
                 // spanning x 7301 to 8508 and y 5783 to 6686.
                 get
                 {
-                    var BlueMid_Wall_2 = new Geometry.Polygon();
+                    var polygon = new Geometry.Polygon();
                     // The first edge is only 2 units long, (8506, 5784) to (8508, 5784), and the
                     // last point (8506, 5783) sits 1 unit below the start. These tiny edges
                     // matter. Without (8508, 5784), the edge from (8506, 5784) to (8508, 5884)
                     // would be diagonal.
-                    BlueMid_Wall_2.Add(new Vector2(8506, 5784));
-                    BlueMid_Wall_2.Add(new Vector2(8508, 5784));
-                    BlueMid_Wall_2.Add(new Vector2(8508, 5884));
-                    BlueMid_Wall_2.Add(new Vector2(8458, 5884));
-                    BlueMid_Wall_2.Add(new Vector2(8458, 5934));
-                    BlueMid_Wall_2.Add(new Vector2(8358, 5934));
-                    BlueMid_Wall_2.Add(new Vector2(8358, 5984));
-                    BlueMid_Wall_2.Add(new Vector2(8333, 5984));
+                    polygon.Add(new Vector2(8506, 5784));
+                    polygon.Add(new Vector2(8508, 5784));
+                    polygon.Add(new Vector2(8508, 5884));
+                    polygon.Add(new Vector2(8458, 5884));
+                    polygon.Add(new Vector2(8458, 5934));
+                    polygon.Add(new Vector2(8358, 5934));
+                    polygon.Add(new Vector2(8358, 5984));
+                    polygon.Add(new Vector2(8333, 5984));
                     // x drops by 25 twice while y rises by only 1 each time (5984, 5985, 5986),
                     // which forms a nearly flat ledge between two 50-unit steps.
-                    BlueMid_Wall_2.Add(new Vector2(8333, 5985));
-                    BlueMid_Wall_2.Add(new Vector2(8308, 5985));
-                    BlueMid_Wall_2.Add(new Vector2(8308, 5986));
-                    BlueMid_Wall_2.Add(new Vector2(8258, 5986));
-                    BlueMid_Wall_2.Add(new Vector2(8258, 6036));
-                    BlueMid_Wall_2.Add(new Vector2(8208, 6036));
-                    BlueMid_Wall_2.Add(new Vector2(8208, 6086));
-                    BlueMid_Wall_2.Add(new Vector2(8108, 6086));
-                    BlueMid_Wall_2.Add(new Vector2(8108, 6136));
-                    BlueMid_Wall_2.Add(new Vector2(8008, 6136));
-                    BlueMid_Wall_2.Add(new Vector2(8008, 6186));
-                    BlueMid_Wall_2.Add(new Vector2(7958, 6186));
-                    BlueMid_Wall_2.Add(new Vector2(7958, 6236));
-                    BlueMid_Wall_2.Add(new Vector2(7908, 6236));
-                    BlueMid_Wall_2.Add(new Vector2(7908, 6281));
-                    BlueMid_Wall_2.Add(new Vector2(7905, 6281));
-                    BlueMid_Wall_2.Add(new Vector2(7905, 6286));
-                    BlueMid_Wall_2.Add(new Vector2(7860, 6286));
-                    BlueMid_Wall_2.Add(new Vector2(7860, 6287));
-                    BlueMid_Wall_2.Add(new Vector2(7805, 6287));
-                    BlueMid_Wall_2.Add(new Vector2(7805, 6337));
-                    BlueMid_Wall_2.Add(new Vector2(7755, 6337));
-                    BlueMid_Wall_2.Add(new Vector2(7755, 6387));
-                    BlueMid_Wall_2.Add(new Vector2(7705, 6387));
-                    BlueMid_Wall_2.Add(new Vector2(7705, 6437));
-                    BlueMid_Wall_2.Add(new Vector2(7655, 6437));
+                    polygon.Add(new Vector2(8333, 5985));
+                    polygon.Add(new Vector2(8308, 5985));
+                    polygon.Add(new Vector2(8308, 5986));
+                    polygon.Add(new Vector2(8258, 5986));
+                    polygon.Add(new Vector2(8258, 6036));
+                    polygon.Add(new Vector2(8208, 6036));
+                    polygon.Add(new Vector2(8208, 6086));
+                    polygon.Add(new Vector2(8108, 6086));
+                    polygon.Add(new Vector2(8108, 6136));
+                    polygon.Add(new Vector2(8008, 6136));
+                    polygon.Add(new Vector2(8008, 6186));
+                    polygon.Add(new Vector2(7958, 6186));
+                    polygon.Add(new Vector2(7958, 6236));
+                    polygon.Add(new Vector2(7908, 6236));
+                    polygon.Add(new Vector2(7908, 6281));
+                    polygon.Add(new Vector2(7905, 6281));
+                    polygon.Add(new Vector2(7905, 6286));
+                    polygon.Add(new Vector2(7860, 6286));
+                    polygon.Add(new Vector2(7860, 6287));
+                    polygon.Add(new Vector2(7805, 6287));
+                    polygon.Add(new Vector2(7805, 6337));
+                    polygon.Add(new Vector2(7755, 6337));
+                    polygon.Add(new Vector2(7755, 6387));
+                    polygon.Add(new Vector2(7705, 6387));
+                    polygon.Add(new Vector2(7705, 6437));
+                    polygon.Add(new Vector2(7655, 6437));
                     // (7655, 6437) to (7655, 6537) rises 100, twice the usual 50-unit step on this
                     // side.
-                    BlueMid_Wall_2.Add(new Vector2(7655, 6537));
-                    BlueMid_Wall_2.Add(new Vector2(7606, 6537));
-                    BlueMid_Wall_2.Add(new Vector2(7606, 6586));
-                    BlueMid_Wall_2.Add(new Vector2(7556, 6586));
-                    BlueMid_Wall_2.Add(new Vector2(7556, 6636));
-                    BlueMid_Wall_2.Add(new Vector2(7506, 6636));
-                    BlueMid_Wall_2.Add(new Vector2(7506, 6686));
+                    polygon.Add(new Vector2(7655, 6537));
+                    polygon.Add(new Vector2(7606, 6537));
+                    polygon.Add(new Vector2(7606, 6586));
+                    polygon.Add(new Vector2(7556, 6586));
+                    polygon.Add(new Vector2(7556, 6636));
+                    polygon.Add(new Vector2(7506, 6636));
+                    polygon.Add(new Vector2(7506, 6686));
                     // The top edge runs 155 units at y 6686, from x 7506 to 7351. A short jog then
                     // leads down to the left edge at x 7301, which spans 204 units from y 6636 to
                     // 6432.
-                    BlueMid_Wall_2.Add(new Vector2(7351, 6686));
-                    BlueMid_Wall_2.Add(new Vector2(7351, 6683));
-                    BlueMid_Wall_2.Add(new Vector2(7349, 6683));
-                    BlueMid_Wall_2.Add(new Vector2(7349, 6636));
-                    BlueMid_Wall_2.Add(new Vector2(7301, 6636));
-                    BlueMid_Wall_2.Add(new Vector2(7301, 6432));
-                    BlueMid_Wall_2.Add(new Vector2(7349, 6432));
-                    BlueMid_Wall_2.Add(new Vector2(7349, 6383));
-                    BlueMid_Wall_2.Add(new Vector2(7351, 6383));
-                    BlueMid_Wall_2.Add(new Vector2(7351, 6382));
+                    polygon.Add(new Vector2(7351, 6686));
+                    polygon.Add(new Vector2(7351, 6683));
+                    polygon.Add(new Vector2(7349, 6683));
+                    polygon.Add(new Vector2(7349, 6636));
+                    polygon.Add(new Vector2(7301, 6636));
+                    polygon.Add(new Vector2(7301, 6432));
+                    polygon.Add(new Vector2(7349, 6432));
+                    polygon.Add(new Vector2(7349, 6383));
+                    polygon.Add(new Vector2(7351, 6383));
+                    polygon.Add(new Vector2(7351, 6382));
                     // From the left side the boundary steps right and down back toward the start,
                     // mostly by 50 in each direction.
-                    BlueMid_Wall_2.Add(new Vector2(7399, 6382));
-                    BlueMid_Wall_2.Add(new Vector2(7399, 6333));
-                    BlueMid_Wall_2.Add(new Vector2(7449, 6333));
-                    BlueMid_Wall_2.Add(new Vector2(7449, 6283));
-                    BlueMid_Wall_2.Add(new Vector2(7499, 6283));
-                    BlueMid_Wall_2.Add(new Vector2(7499, 6233));
-                    BlueMid_Wall_2.Add(new Vector2(7550, 6233));
-                    BlueMid_Wall_2.Add(new Vector2(7550, 6185));
-                    BlueMid_Wall_2.Add(new Vector2(7650, 6185));
-                    BlueMid_Wall_2.Add(new Vector2(7650, 6135));
-                    BlueMid_Wall_2.Add(new Vector2(7700, 6135));
-                    BlueMid_Wall_2.Add(new Vector2(7700, 6085));
-                    BlueMid_Wall_2.Add(new Vector2(7749, 6085));
-                    BlueMid_Wall_2.Add(new Vector2(7749, 6083));
-                    BlueMid_Wall_2.Add(new Vector2(7799, 6083));
-                    BlueMid_Wall_2.Add(new Vector2(7799, 6033));
-                    BlueMid_Wall_2.Add(new Vector2(7899, 6033));
-                    BlueMid_Wall_2.Add(new Vector2(7899, 5983));
-                    BlueMid_Wall_2.Add(new Vector2(7949, 5983));
-                    BlueMid_Wall_2.Add(new Vector2(7949, 5933));
-                    BlueMid_Wall_2.Add(new Vector2(8049, 5933));
-                    BlueMid_Wall_2.Add(new Vector2(8049, 5883));
+                    polygon.Add(new Vector2(7399, 6382));
+                    polygon.Add(new Vector2(7399, 6333));
+                    polygon.Add(new Vector2(7449, 6333));
+                    polygon.Add(new Vector2(7449, 6283));
+                    polygon.Add(new Vector2(7499, 6283));
+                    polygon.Add(new Vector2(7499, 6233));
+                    polygon.Add(new Vector2(7550, 6233));
+                    polygon.Add(new Vector2(7550, 6185));
+                    polygon.Add(new Vector2(7650, 6185));
+                    polygon.Add(new Vector2(7650, 6135));
+                    polygon.Add(new Vector2(7700, 6135));
+                    polygon.Add(new Vector2(7700, 6085));
+                    polygon.Add(new Vector2(7749, 6085));
+                    polygon.Add(new Vector2(7749, 6083));
+                    polygon.Add(new Vector2(7799, 6083));
+                    polygon.Add(new Vector2(7799, 6033));
+                    polygon.Add(new Vector2(7899, 6033));
+                    polygon.Add(new Vector2(7899, 5983));
+                    polygon.Add(new Vector2(7949, 5983));
+                    polygon.Add(new Vector2(7949, 5933));
+                    polygon.Add(new Vector2(8049, 5933));
+                    polygon.Add(new Vector2(8049, 5883));
                     // The closing runs lengthen toward the start: 150 along y 5883, 152 along y
                     // 5833 and 155 along y 5783, each followed by a 50 drop.
-                    BlueMid_Wall_2.Add(new Vector2(8199, 5883));
-                    BlueMid_Wall_2.Add(new Vector2(8199, 5833));
-                    BlueMid_Wall_2.Add(new Vector2(8351, 5833));
-                    BlueMid_Wall_2.Add(new Vector2(8351, 5783));
-                    BlueMid_Wall_2.Add(new Vector2(8506, 5783));
+                    polygon.Add(new Vector2(8199, 5883));
+                    polygon.Add(new Vector2(8199, 5833));
+                    polygon.Add(new Vector2(8351, 5833));
+                    polygon.Add(new Vector2(8351, 5783));
+                    polygon.Add(new Vector2(8506, 5783));
                     // Hands back the polygon created in this call.
-                    return BlueMid_Wall_2;
+                    return polygon;
                 }
             }
 
