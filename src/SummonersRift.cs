@@ -227,8 +227,7 @@ namespace LeagueSharp.Common
             {
                 get
                 {
-                    // Both values are repeated as literals in Baron_Pit, so they must be changed
-                    // together to stay equal.
+                    // Baron_Pit takes its center from this point, so the two stay equal.
                     return new SharpDX.Vector2(4950f, 10400f);
                 }
             }
@@ -241,10 +240,9 @@ namespace LeagueSharp.Common
             {
                 get
                 {
-                    // The y value 10400 is an int literal passed where Vector2 takes a float. C#
-                    // converts it implicitly and exactly, so the center matches Baron to the unit.
-                    // As in Dragon_Pit, the trailing 20 is passed as it stands.
-                    return new LeagueSharp.Common.Geometry.Polygon.Circle(new SharpDX.Vector2(4950f, 10400), 650f, 20);
+                    // The center is Baron itself. As in Dragon_Pit, the trailing 20 is passed as
+                    // it stands.
+                    return new LeagueSharp.Common.Geometry.Polygon.Circle(Baron, 650f, 20);
                 }
             }
 
