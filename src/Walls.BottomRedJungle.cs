@@ -15,9 +15,9 @@ namespace LeagueSharp.Common
         public static partial class Walls
         {
             /// <summary>
-            /// Gets the botom red jungle wall_1.
+            /// Gets the bottom red jungle wall_1.
             /// </summary>
-            /// <value>The botom red jungle wall_1.</value>
+            /// <value>The bottom red jungle wall_1.</value>
             public static Geometry.Polygon BottomRedJungle_Wall_1
             {
                 // Rebuilds all 180 corners on every read, so a caller that needs the shape often
@@ -265,9 +265,9 @@ namespace LeagueSharp.Common
             }
 
             /// <summary>
-            /// Gets the botom red jungle wall_2.
+            /// Gets the bottom red jungle wall_2.
             /// </summary>
-            /// <value>The botom red jungle wall_2.</value>
+            /// <value>The bottom red jungle wall_2.</value>
             public static Geometry.Polygon BottomRedJungle_Wall_2
             {
                 // Like the first wall, it builds a new polygon with 102 corners on every read and
@@ -410,9 +410,9 @@ namespace LeagueSharp.Common
             }
 
             /// <summary>
-            /// Gets the botom red jungle wall_3.
+            /// Gets the bottom red jungle wall_3.
             /// </summary>
-            /// <value>The botom red jungle wall_3.</value>
+            /// <value>The bottom red jungle wall_3.</value>
             public static Geometry.Polygon BottomRedJungle_Wall_3
             {
                 // Builds a fresh 94-corner polygon on each read, with the same no-cache behaviour
